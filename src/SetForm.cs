@@ -10,6 +10,26 @@ namespace Ftm100dAdms9
 {
     public partial class SetForm : Form
     {
+        private SetData db;
+        // The callsign boxes and, at the same index, their SSID combos.
+        private TextBox[] CallsignCodeArray;
+        private ComboBox[] CallsignSsIdArray;
+
+        public SetForm(SetData db)
+        {
+            this.db = db;
+            InitializeComponent();
+            CallsignCodeArray = new TextBox[] {
+                txt_AprsCommon_CallsignCode, txt_MsgReply_CallSignCode,
+                txt_AprsRingerCallCode_1, txt_AprsRingerCallCode_2, txt_AprsRingerCallCode_3, txt_AprsRingerCallCode_4,
+                txt_AprsRingerCallCode_5, txt_AprsRingerCallCode_6, txt_AprsRingerCallCode_7, txt_AprsRingerCallCode_8 };
+            CallsignSsIdArray = new ComboBox[] {
+                cmb_AprsCommon_CallsignSsId, cmb_MsgReply_CallSignSsId,
+                cmb_AprsRingerCallSsId_1, cmb_AprsRingerCallSsId_2, cmb_AprsRingerCallSsId_3, cmb_AprsRingerCallSsId_4,
+                cmb_AprsRingerCallSsId_5, cmb_AprsRingerCallSsId_6, cmb_AprsRingerCallSsId_7, cmb_AprsRingerCallSsId_8 };
+            cmb_AprsFilter_RangeLimit.Items.AddRange(new object[] { "OFF", "1", "10", "100", "1000", "3000" });
+        }
+
         #region フォームロード
         private void SetForm_Load(object sender, EventArgs e)
         {
@@ -425,5 +445,53 @@ namespace Ftm100dAdms9
             }
         }
         #endregion
+
+        private void txt_CallsignCode_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void rdb_MySymbol_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void rdb_AprsMsgText_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void rdb_MyPosition_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void rdb_BeaconStatusText_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void rdb_DigiPath_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cmb_SmartBeaconing_Select_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void nud_WiresX_PresetFreq_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void btn_MySymbol_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+        }
+
+        private void tbc_Setting_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void SetForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+        }
     }
 }
