@@ -446,52 +446,99 @@ namespace Ftm100dAdms9
         }
         #endregion
 
+        // A callsign enables its SSID combo; clearing it sets the SSID back to its first item and
+        // disables it, the rule of the last loop in SetForm_Load.
         private void txt_CallsignCode_TextChanged(object sender, EventArgs e)
         {
+            TextBox callsign = (TextBox)sender;
+            ComboBox ssid = CallsignSsIdArray[Array.IndexOf(CallsignCodeArray, callsign)];
+            if (callsign.TextLength == 0)
+            {
+                ssid.SelectedIndex = 0;
+            }
+            ssid.Enabled = callsign.TextLength != 0;
         }
 
+        // Each radio group stores the position of its checked button, the reverse of the switches
+        // in SetForm_Load. Only the newly checked button of a group writes.
         private void rdb_MySymbol_CheckedChanged(object sender, EventArgs e)
         {
+            if (((RadioButton)sender).Checked)
+                db.MySymbol_Sel = Array.IndexOf(new RadioButton[] {
+                    rdb_MySymbol_1_Sel, rdb_MySymbol_2_Sel, rdb_MySymbol_3_Sel, rdb_MySymbol_4_Sel }, sender);
         }
 
         private void rdb_AprsMsgText_CheckedChanged(object sender, EventArgs e)
         {
+            if (((RadioButton)sender).Checked)
+                db.AprsMsgText_Sel = Array.IndexOf(new RadioButton[] {
+                    rdb_AprsMsgText_1_No, rdb_AprsMsgText_2_No, rdb_AprsMsgText_3_No, rdb_AprsMsgText_4_No,
+                    rdb_AprsMsgText_5_No, rdb_AprsMsgText_6_No, rdb_AprsMsgText_7_No, rdb_AprsMsgText_8_No }, sender);
         }
 
         private void rdb_MyPosition_CheckedChanged(object sender, EventArgs e)
         {
+            if (((RadioButton)sender).Checked)
+                db.MyPosition_Sel = Array.IndexOf(new RadioButton[] { rdb_MyPosition_Gps, rdb_MyPosition_Manual }, sender);
         }
 
         private void rdb_BeaconStatusText_CheckedChanged(object sender, EventArgs e)
         {
+            if (((RadioButton)sender).Checked)
+                db.BeaconStatusText_Sel = Array.IndexOf(new RadioButton[] {
+                    rdb_BeaconStatusText_Off, rdb_BeaconStatusText_1, rdb_BeaconStatusText_2,
+                    rdb_BeaconStatusText_3, rdb_BeaconStatusText_4, rdb_BeaconStatusText_5 }, sender);
         }
 
         private void rdb_DigiPath_CheckedChanged(object sender, EventArgs e)
         {
+            if (((RadioButton)sender).Checked)
+                db.DigiPath_Sel = Array.IndexOf(new RadioButton[] {
+                    rdb_DigiPath_Off, rdb_DigiPath_1Wide, rdb_DigiPath_2Wide }, sender);
         }
 
+        // TYPE 1 to 3 enable only their own group; OFF enables none.
         private void cmb_SmartBeaconing_Select_SelectedIndexChanged(object sender, EventArgs e)
         {
+            int type = cmb_SmartBeaconing_Select.SelectedIndex;
+            grb_SmartBeaconing1.Enabled = type == 1;
+            grb_SmartBeaconing2.Enabled = type == 2;
+            grb_SmartBeaconing3.Enabled = type == 3;
         }
 
+        // The spinner is read-only and moved by its arrows, so each step is stored at once.
         private void nud_WiresX_PresetFreq_ValueChanged(object sender, EventArgs e)
         {
+            db.WiresX_PresetFreq = nud_WiresX_PresetFreq.Value;
         }
 
+        // Opens the symbol list of the button's slot.
         private void btn_MySymbol_Click(object sender, EventArgs e)
         {
+            ComboBox symbols = sender == btn_MySymbol_1 ? cmb_MySymbol_1_Icn
+                : sender == btn_MySymbol_2 ? cmb_MySymbol_2_Icn : cmb_MySymbol_3_Icn;
+            symbols.Focus();
+            symbols.DroppedDown = true;
         }
 
+        // Grid cells type upper case, as the callsign boxes do.
         private void dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
+            ((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
         }
 
+        // Validates the tab just left, so that what was typed there is in db. Under Mono
+        // Validate() is not implemented; ValidateChildren() does the work.
         private void tbc_Setting_SelectedIndexChanged(object sender, EventArgs e)
         {
+            ValidateChildren();
         }
 
+        // Ends the grids' pending edits, so that db's tables hold the last cell typed.
         private void SetForm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            dgv_DtmfMemory.EndEdit();
+            dgv_MsgText.EndEdit();
         }
     }
 }
