@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -183,6 +185,38 @@ namespace Ftm100dAdms9.Tests
                 Type(OnItsTab<TextBox>(form, "txt_Gm_CallSign"), "JA1XYZ");
                 Find<TabControl>(form, "tbc_Setting").SelectedIndex = 0;
                 Assert.Equal("JA1XYZ", db.Gm_CallSign);
+            }
+        }
+
+        // Every control lies inside its parent's client area and clear of its siblings (tab
+        // pages share their tab control's area by design), and the window fits a 1280x800 screen.
+        [Fact]
+        public void NoControlOverlapsASiblingOrLeavesItsParent()
+        {
+            using (SetForm form = Show(new SetData()))
+            {
+                Assert.True(form.Width <= 1280 && form.Height <= 800, "window " + form.Size);
+                List<string> faults = new List<string>();
+                CheckChildren(form, faults);
+                Assert.Empty(faults);
+            }
+        }
+
+        private static void CheckChildren(Control parent, List<string> faults)
+        {
+            // Unnamed children are the inner parts of spinners and grids, not the form's controls.
+            Control[] children = parent.Controls.Cast<Control>().Where(c => c.Name != "").ToArray();
+            for (int i = 0; i < children.Length; i++)
+            {
+                Control child = children[i];
+                if (!parent.ClientRectangle.Contains(child.Bounds))
+                    faults.Add(child.Name + " " + child.Bounds + " leaves " + parent.Name + " " + parent.ClientRectangle);
+                for (int j = i + 1; j < children.Length && !(parent is TabControl); j++)
+                {
+                    if (child.Bounds.IntersectsWith(children[j].Bounds))
+                        faults.Add(child.Name + " " + child.Bounds + " overlaps " + children[j].Name + " " + children[j].Bounds);
+                }
+                CheckChildren(child, faults);
             }
         }
     }
