@@ -447,7 +447,8 @@ namespace Ftm100dAdms9
         #endregion
 
         // A callsign enables its SSID combo; clearing it sets the SSID back to its first item and
-        // disables it, the rule of the last loop in SetForm_Load.
+        // disables it, the rule of the last loop in SetForm_Load. The reset goes to db at once, as
+        // the disabled combo may never be validated.
         private void txt_CallsignCode_TextChanged(object sender, EventArgs e)
         {
             TextBox callsign = (TextBox)sender;
@@ -455,6 +456,7 @@ namespace Ftm100dAdms9
             if (callsign.TextLength == 0)
             {
                 ssid.SelectedIndex = 0;
+                ssid.DataBindings["SelectedIndex"].WriteValue();
             }
             ssid.Enabled = callsign.TextLength != 0;
         }

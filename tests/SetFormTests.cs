@@ -85,12 +85,13 @@ namespace Ftm100dAdms9.Tests
             db.AprsRingerCallSsId_3 = 5;
             using (SetForm form = Show(db))
             {
-                TextBox callsign = Find<TextBox>(form, "txt_AprsRingerCallCode_3");
+                TextBox callsign = OnItsTab<TextBox>(form, "txt_AprsRingerCallCode_3");
                 ComboBox ssid = Find<ComboBox>(form, "cmb_AprsRingerCallSsId_3");
                 Assert.True(ssid.Enabled);
                 callsign.Text = "";
                 Assert.False(ssid.Enabled);
                 Assert.Equal(0, ssid.SelectedIndex);
+                Assert.Equal(0, db.AprsRingerCallSsId_3);
                 callsign.Text = "JA1XYZ";
                 Assert.True(ssid.Enabled);
             }
