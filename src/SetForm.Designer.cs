@@ -868,12 +868,12 @@ namespace Ftm100dAdms9
             this.lbl_SmartBeaconing1_HighSpeed.Name = "lbl_SmartBeaconing1_HighSpeed";
             this.grb_SmartBeaconing2.Controls.Add(this.nud_SmartBeaconing2_TurnTime);
             this.grb_SmartBeaconing2.Controls.Add(this.lbl_SmartBeaconing2_TurnTimeUnit);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeBeaconTab();
+            this.InitializeFilterAndPosition();
+            this.InitializeMessagesAndSymbol();
+            this.InitializeAprsCommonAndDigital();
+            this.InitializeSignalingAndConfig();
+            this.InitializeScanDisplayAndLayout();
         }
 
         private System.Windows.Forms.TabPage tab_AprsBcn;

@@ -8,7 +8,7 @@ namespace Ftm100dAdms9
     public partial class SetForm : Form
     {
         // Methods
-        private void InitializeComponentPart7()
+        private void InitializeScanDisplayAndLayout()
         {
             ComponentResourceManager manager = new ComponentResourceManager(typeof(SetForm));
             cmb_Config_TimeZone.DropDownStyle = ComboBoxStyle.DropDownList;

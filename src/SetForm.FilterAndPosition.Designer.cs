@@ -2,7 +2,7 @@ namespace Ftm100dAdms9
 {
     public partial class SetForm : System.Windows.Forms.Form
     {
-        void InitializeComponentPart3(){
+        void InitializeFilterAndPosition(){
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));
 			this.cmb_AprsRinger_RngRbgr.Items.AddRange(new object[] {
 			resources.GetString("cmb_AprsRinger_RngRbgr.Items"),

@@ -2,7 +2,7 @@ namespace Ftm100dAdms9
 {
     partial class SetForm
     {
-        private void InitializeComponentPart5()
+        private void InitializeAprsCommonAndDigital()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));
             //

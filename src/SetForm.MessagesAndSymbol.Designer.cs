@@ -2,7 +2,7 @@ namespace Ftm100dAdms9
 {
     public partial class SetForm
     {
-		private void InitializeComponentPart4()
+		private void InitializeMessagesAndSymbol()
 		{
 			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));
 			this.label171.Name = "label171";

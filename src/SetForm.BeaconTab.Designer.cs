@@ -10,7 +10,7 @@ namespace Ftm100dAdms9
         /// <summary>
         /// Sets each spinner's range before its Value, since an out-of-range Value throws.
         /// </summary>
-        void InitializeComponentPart2()
+        void InitializeBeaconTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SetForm));
             this.grb_SmartBeaconing2.Controls.Add(this.nud_SmartBeaconing2_TurnSlope);

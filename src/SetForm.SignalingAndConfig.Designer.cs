@@ -8,7 +8,7 @@ namespace Ftm100dAdms9
 
     public partial class SetForm : Form
     {
-        private void InitializeComponentPart6()
+        private void InitializeSignalingAndConfig()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(SetForm));
             resources.ApplyResources(this.lbl_Digital_RxDgID, "lbl_Digital_RxDgID");
