@@ -7,7 +7,6 @@ namespace Ftm100dAdms9
     
     public partial class SetForm : Form
     {
-        // Methods
         private void InitializeScanDisplayAndLayout()
         {
             ComponentResourceManager manager = new ComponentResourceManager(typeof(SetForm));
@@ -127,7 +126,7 @@ namespace Ftm100dAdms9
             dgv_DtmfMemory.MultiSelect = false;
             dgv_DtmfMemory.Name = "dgv_DtmfMemory";
             dgv_DtmfMemory.RowHeadersVisible = false;
-            dgv_DtmfMemory.RowTemplate.Height = 0x15;
+            dgv_DtmfMemory.RowTemplate.Height = 21;
             dgv_DtmfMemory.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.dgv_EditingControlShowing);
             this.grb_Scan.Controls.Add(this.cmb_Scan_DWModeB);
             this.grb_Scan.Controls.Add(this.cmb_Scan_DWModeA);
@@ -546,13 +545,13 @@ namespace Ftm100dAdms9
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = SystemColors.Control;
             this.Controls.Add(this.tbc_Setting);
-            base.FormBorderStyle = FormBorderStyle.FixedSingle;
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "SetForm";
-            base.ShowIcon = false;
-            base.FormClosed += new FormClosedEventHandler(this.SetForm_FormClosed);
-            base.Load += new EventHandler(this.SetForm_Load);
+            this.ShowIcon = false;
+            this.FormClosed += new FormClosedEventHandler(this.SetForm_FormClosed);
+            this.Load += new EventHandler(this.SetForm_Load);
             this.tab_AprsBcn.ResumeLayout(false);
             this.grb_SmartBeaconing.ResumeLayout(false);
             this.grb_SmartBeaconing.PerformLayout();

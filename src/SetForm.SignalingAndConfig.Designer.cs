@@ -1,9 +1,7 @@
 namespace Ftm100dAdms9
 {
-    using Microsoft.VisualBasic.CompilerServices;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public partial class SetForm : Form

@@ -1,7 +1,4 @@
-using System.IO.Ports;
-using System.Media;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.FileIO;
 
 namespace Ftm100dAdms9 {
     public partial class SetForm : Form {
