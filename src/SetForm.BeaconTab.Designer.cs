@@ -252,12 +252,12 @@ namespace Ftm100dAdms9
 			this.grb_SmartBeaconing3.Controls.Add(this.nud_SmartBeaconing3_FastRate);
 			this.grb_SmartBeaconing3.Controls.Add(this.lbl_SmartBeaconing3_SlowRateUnit);
 			this.grb_SmartBeaconing3.Controls.Add(this.nud_SmartBeaconing3_SlowRate);
-			this.grb_SmartBeaconing3.Controls.Add(this.lbl_SmartBeaconing3_SlowSpeedUnit);
+			this.grb_SmartBeaconing3.Controls.Add(this.lbl_SmartBeaconing3_LowSpeedUnit);
 			this.grb_SmartBeaconing3.Controls.Add(this.nud_SmartBeaconing3_HighSpeed);
 			this.grb_SmartBeaconing3.Controls.Add(this.lbl_SmartBeaconing3_HighSpeedUnit);
 			this.grb_SmartBeaconing3.Controls.Add(this.nud_SmartBeaconing3_LowSpeed);
 			this.grb_SmartBeaconing3.Controls.Add(this.lbl_SmartBeaconing3_Type);
-			this.grb_SmartBeaconing3.Controls.Add(this.lbl_SmartBeaconing3_SlowSpeed);
+			this.grb_SmartBeaconing3.Controls.Add(this.lbl_SmartBeaconing3_LowSpeed);
 			this.grb_SmartBeaconing3.Controls.Add(this.lbl_SmartBeaconing3_TurnTime);
 			this.grb_SmartBeaconing3.Controls.Add(this.lbl_SmartBeaconing3_TurnSlope);
 			this.grb_SmartBeaconing3.Controls.Add(this.lbl_SmartBeaconing3_TurnAngle);
@@ -383,10 +383,10 @@ namespace Ftm100dAdms9
             0,
             0});
 			// 
-			// lbl_SmartBeaconing3_SlowSpeedUnit
+			// lbl_SmartBeaconing3_LowSpeedUnit
 			// 
-			resources.ApplyResources(this.lbl_SmartBeaconing3_SlowSpeedUnit, "lbl_SmartBeaconing3_SlowSpeedUnit");
-			this.lbl_SmartBeaconing3_SlowSpeedUnit.Name = "lbl_SmartBeaconing3_SlowSpeedUnit";
+			resources.ApplyResources(this.lbl_SmartBeaconing3_LowSpeedUnit, "lbl_SmartBeaconing3_LowSpeedUnit");
+			this.lbl_SmartBeaconing3_LowSpeedUnit.Name = "lbl_SmartBeaconing3_LowSpeedUnit";
 			// 
 			// nud_SmartBeaconing3_HighSpeed
 			// 
@@ -438,10 +438,10 @@ namespace Ftm100dAdms9
 			resources.ApplyResources(this.lbl_SmartBeaconing3_Type, "lbl_SmartBeaconing3_Type");
 			this.lbl_SmartBeaconing3_Type.Name = "lbl_SmartBeaconing3_Type";
 			// 
-			// lbl_SmartBeaconing3_SlowSpeed
+			// lbl_SmartBeaconing3_LowSpeed
 			// 
-			resources.ApplyResources(this.lbl_SmartBeaconing3_SlowSpeed, "lbl_SmartBeaconing3_SlowSpeed");
-			this.lbl_SmartBeaconing3_SlowSpeed.Name = "lbl_SmartBeaconing3_SlowSpeed";
+			resources.ApplyResources(this.lbl_SmartBeaconing3_LowSpeed, "lbl_SmartBeaconing3_LowSpeed");
+			this.lbl_SmartBeaconing3_LowSpeed.Name = "lbl_SmartBeaconing3_LowSpeed";
 			// 
 			// lbl_SmartBeaconing3_TurnTime
 			// 
